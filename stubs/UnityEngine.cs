@@ -1,14 +1,10 @@
-// Plain stand-in for the Unity engine, which is not rebuilt: only what src/, the example and the tests call.
+// Plain stand-in for Unity, which is not rebuilt: only what the project calls.
 using System.Collections.Generic;
 using System.Reflection;
 
 namespace UnityEngine {
 
-	public struct Vector2 {
-		public float x, y;
-		public Vector2 (float x, float y) { this.x = x; this.y = y; }
-	}
-
+	public struct Vector2 { public float x, y; public Vector2 (float x, float y) { this.x = x; this.y = y; } }
 	public struct Vector3 { public float x, y, z; }
 	public class Transform { public Vector3 position; }
 	public class Material { public Vector2 mainTextureOffset; }

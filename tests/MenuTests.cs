@@ -19,6 +19,7 @@ public class MenuTests {
 		zoom = menuCamera.ZoomOutCamera();
 		while(zoom.MoveNext()) {}
 		Assert.Equal(5.0f, camera.orthographicSize, 3);
+		Assert.Equal(0.0f, menuCamera.transform.position.x, 3);
 		Assert.Equal(0.0f, menuCamera.transform.position.y, 3);
 		Assert.False(menuCamera.ZoomOutCamera().MoveNext());
 	}
